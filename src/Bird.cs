@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Bird : MonoBehaviour
 {
+    public float jumpForce, rotateUp, rotateDown;
+    Vector3 birdRotate;
     Rigidbody2D myBody; //Поле изменяет состояние кинетики (скорость, ускорение) 
     void Awake()
     {

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Obstacle : MonoBehaviour
 {
+    public float speed;
+
     // Update is called once per frame
     void Update()
     {

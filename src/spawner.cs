@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class spawner : MonoBehaviour
 {
+    public GameObject obstacle;
+    public float queueTime, height;
+    float time;
+
     public spawner()
     {
         queueTime = 1.5f;
