@@ -16,7 +16,7 @@ public partial class spawner : MonoBehaviour
     {
         if (time > queueTime)
         {
-            GameObject newObstacle =  (GameObject)Instantiate(obstacle);
+            GameObject newObstacle = Instantiate(obstacle);
             // Offset is chosen at random between -height and height around the spawner.
             newObstacle.transform.position = transform.position + new Vector3(0, Random.Range(-height, height), 0);
             time = 0;
